@@ -37,8 +37,8 @@ namespace WebAppInstaller
             foreach (DirectoryInfo info in directorys)
             {
                 // A folder is listed only if its name matches none of the reserved names.
-                if (info.ToString() != "Temp" & info.ToString() != "WebsiteScripts" & info.ToString() != "Update" & info.ToString() != "WebScripts" & info.ToString() != "template")
-                    cb_Website.Items.Add(info);
+                if (info.Name != "Temp" & info.Name != "WebsiteScripts" & info.Name != "Update" & info.Name != "WebScripts" & info.Name != "template")
+                    cb_Website.Items.Add(info.Name);
             }
 
         }
@@ -71,7 +71,7 @@ namespace WebAppInstaller
             {
                 // This accepts files named Installer* whether or not Path already ends with a
                 // separator.
-                if (filePath.Contains(Path + "Installer") | filePath.Contains(Path + @"\Installer"))
+                if (filePath.Contains(Path + "Installer") | filePath.Contains(Path + System.IO.Path.DirectorySeparatorChar + "Installer"))
                 {
                     FileInfo fi = new FileInfo(filePath);
                     if (fi.Extension.Equals(".dll"))
