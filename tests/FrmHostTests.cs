@@ -49,6 +49,27 @@ public class FrmHostTests : IDisposable
         typeof(frmHost).GetMethod("GetPlugins", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { plugins });
     }
 
+    // Runs open, which blocks on a dialog, and lets act handle the first form that opens over frmHost.
+    static string WithDialog(Action open, Action<Form> act)
+    {
+        string seen = null;
+        var timer = new System.Windows.Forms.Timer { Interval = 100 };
+        timer.Tick += (s, e) =>
+        {
+            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is frmHost));
+            if (dialog == null)
+                return;
+            timer.Stop();
+            FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            seen = text == null ? dialog.GetType().Name : (string)text.GetValue(dialog);
+            act(dialog);
+        };
+        timer.Start();
+        try { open(); }
+        finally { timer.Dispose(); }
+        return seen;
+    }
+
     [Fact]
     public void StartListsPluginsAndWebsites()
     {
@@ -79,5 +100,29 @@ public class FrmHostTests : IDisposable
         Combo("cb_Website").SelectedIndex = 0;
         Assert.Equal("/public_html", form.Controls.Find("installDirTbl", true)[0].Text);
         Assert.Equal(new[] { "New Database Connection...", "main" }, Items("cb_Database"));
+    }
+
+    [Fact]
+    public void NewDatabaseConnectionIsSavedAndListed()
+    {
+        Combo("cb_Website").SelectedIndex = 0;
+        string seen = WithDialog(() => Combo("cb_Database").SelectedIndex = 0, f =>
+        {
+            string[] values = { "tb_ConnectionName", "blog", "tb_Host", "h", "tb_Database", "d", "tb_User", "u", "tb_Password", "p" };
+            for (int i = 0; i < values.Length; i += 2)
+                f.Controls.Find(values[i], true)[0].Text = values[i + 1];
+            ((Button)f.Controls.Find("btn_Save", true)[0]).PerformClick();
+        });
+        Assert.Equal("NewDBConnection", seen);
+        Assert.Contains("blog", Items("cb_Database"));
+        Assert.EndsWith("<database><host>h</host><name>d</name><user>u</user><pass>p</pass></database>",
+            File.ReadAllText(Path.Combine(site, "database.blog.xml")));
+    }
+
+    [Fact]
+    public void NewDatabaseConnectionNeedsWebsite()
+    {
+        string seen = WithDialog(() => Combo("cb_Database").SelectedIndex = 0, f => f.Close());
+        Assert.Equal("Please select a Website First", seen);
     }
 }
