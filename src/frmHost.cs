@@ -165,7 +165,9 @@ namespace WebAppInstaller
 
         string readXML(string file, string node)
         {
-            return "";
+            XmlDocument doc = new XmlDocument();
+            doc.Load(file);
+            return doc.GetElementsByTagName(node)[0].InnerText;
         }
 
         private void cb_ProductDisplay_SelectedIndexChanged(object sender, EventArgs e)

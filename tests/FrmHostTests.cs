@@ -70,6 +70,11 @@ public class FrmHostTests : IDisposable
         return seen;
     }
 
+    string Install()
+    {
+        return WithDialog(() => ((Button)form.Controls.Find("button1", true)[0]).PerformClick(), f => f.Close());
+    }
+
     [Fact]
     public void StartListsPluginsAndWebsites()
     {
@@ -124,5 +129,46 @@ public class FrmHostTests : IDisposable
     {
         string seen = WithDialog(() => Combo("cb_Database").SelectedIndex = 0, f => f.Close());
         Assert.Equal("Please select a Website First", seen);
+    }
+
+    [Fact]
+    public void InstallUploadsConfigurationToFtp()
+    {
+        string ftp = Path.Combine(temp, "ftp");
+        Directory.CreateDirectory(Path.Combine(ftp, "public_html"));
+        // The README's FTP server, with the user that the sample website's site.xml names.
+        Process server = Process.Start(new ProcessStartInfo("/usr/bin/python3",
+            "-m pyftpdlib -i 127.0.0.1 -p 21 -w -d " + ftp + " -u webdev -P webdev") { UseShellExecute = false, RedirectStandardError = true });
+        try
+        {
+            for (int tries = 0; ; tries++)
+            {
+                try { new TcpClient("127.0.0.1", 21).Close(); break; }
+                catch (SocketException) when (tries < 50) { Thread.Sleep(100); }
+            }
+            LoadPlugins("InstallerSample.dll", "InstallerSample.dll");
+            Combo("cb_ProductDisplay").SelectedIndex = 0;
+            Combo("cb_Website").SelectedIndex = 0;
+            Combo("cb_Database").SelectedIndex = 1;
+            form.Controls.Find("Password", true)[0].Text = "adminpass";
+            Assert.Equal("True", Install());
+            Assert.Equal("siteURL=http://localhost/\nadminUser=admin\nadminPass=adminpass\ndbHost=db.local\ndbName=shop\ndbUser=dbuser\ndbPass=dbpass\ntablePrefix=wp_\n",
+                File.ReadAllText(Path.Combine(ftp, "public_html", "config.ini")));
+        }
+        finally
+        {
+            server.Kill();
+        }
+    }
+
+    [Fact]
+    public void InstallNamesFirstMissingChoice()
+    {
+        LoadPlugins("InstallerSample.dll", "InstallerSample.dll");
+        Assert.Equal("Please choose a valid Product", Install());
+        Combo("cb_ProductDisplay").SelectedIndex = 0;
+        Assert.Equal("Please choose a valid Website", Install());
+        Combo("cb_Website").SelectedIndex = 0;
+        Assert.Equal("Please choose a valid Database", Install());
     }
 }
