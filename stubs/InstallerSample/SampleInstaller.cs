@@ -1,6 +1,5 @@
 // Stand-in: a sample web software installer plug-in, so that the host has a product to list and
 // install. It writes the web software's configuration file and uploads it over FTP.
-using System;
 using System.IO;
 using System.Net;
 using System.Text;
