@@ -136,7 +136,9 @@ namespace WebAppInstaller
             else if (cb_Website.SelectedIndex == -1)
             { MessageBox.Show("Please choose a valid Website"); }
 
-            else if (cb_Database.SelectedIndex == -1)
+            // Index 0 is the "New Database Connection..." entry, which stays selected when its dialog
+            // is cancelled, so it is no database either.
+            else if (cb_Database.SelectedIndex < 1)
             { MessageBox.Show("Please choose a valid Database"); }
 
             else

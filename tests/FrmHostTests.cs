@@ -170,5 +170,8 @@ public class FrmHostTests : IDisposable
         Assert.Equal("Please choose a valid Website", Install());
         Combo("cb_Website").SelectedIndex = 0;
         Assert.Equal("Please choose a valid Database", Install());
+        // The "New Database Connection..." entry, with its dialog cancelled, is no database either.
+        WithDialog(() => Combo("cb_Database").SelectedIndex = 0, f => f.Close());
+        Assert.Equal("Please choose a valid Database", Install());
     }
 }
