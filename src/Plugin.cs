@@ -54,6 +54,8 @@ namespace WebAppInstaller
         {
             get
             {
+                if (myPath == null)
+                    return "";
                 FileInfo fi = new FileInfo(myPath);
                 return fi.Name;
             }
@@ -106,10 +108,12 @@ namespace WebAppInstaller
         #endregion
         
         /// <summary>
-        /// This forwards straight to the loaded plugin, so it needs SetPlugin to have succeeded.
+        /// This forwards to the loaded plugin, and returns false when SetPlugin did not succeed.
         /// </summary>
         public bool Install(string websiteURL, string Username, string Password, string FTPHost, string FTPUsername, string FTPPass, int FTPPort, string FTPDir, string DBHost, string DBName, string DBUser, string DBPass, string DBTablePrefix)
         {
+            if (internalPlugin == null)
+                return false;
             bool w = internalPlugin.Install(websiteURL, Username, Password, FTPHost, FTPUsername, FTPPass, FTPPort, FTPDir, DBHost, DBName, DBUser, DBPass, DBTablePrefix);
             return w;
         }
@@ -134,8 +138,8 @@ namespace WebAppInstaller
         }
 
         /// <summary>
-        /// Returns false if the file is missing or holds no marked type. In both cases the
-        /// properties keep their fallback values.
+        /// Returns false if the file is missing or holds no marked type that implements IPlugin. In
+        /// each case the properties keep their fallback values.
         /// </summary>
         public bool SetPlugin(string PluginFile)
         {
@@ -177,6 +181,8 @@ namespace WebAppInstaller
                 // The "as" cast yields null if primary does not implement IPlugin, and Name then
                 // reports the file as not recognized.
                 internalPlugin = Activator.CreateInstance(primary) as IPlugin;
+                if (internalPlugin == null)
+                    return false;
                 myType = type;
 
                 return true;
