@@ -77,8 +77,8 @@ namespace WebAppInstaller
                     if (fi.Extension.Equals(".dll"))
                     {
                         // Each file is loaded into two separate Plugin instances. cb_Product and
-                        // cb_ProductDisplay must be filled in the same order, because line 247
-                        // maps between them by index.
+                        // cb_ProductDisplay must be filled in the same order, because
+                        // cb_ProductDisplay_SelectedIndexChanged maps between them by index.
                         cb_Product.Items.Add (new Plugin(filePath));
                         Plugin p = new Plugin(filePath);
                         cb_ProductDisplay.Items.Add(p.Name);
@@ -151,8 +151,8 @@ namespace WebAppInstaller
 
                 websitepath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Giggig\Web Dev\" + cb_Website.SelectedItem;
                 sitexml = websitepath + @"\site.xml";
-                // This rebuilds the file name shown in cb_Database, the reverse of the mapping at
-                // line 143: "main" becomes database.main.xml.
+                // This rebuilds the file name shown in cb_Database, the reverse of the mapping in
+                // populateDatbases: "main" becomes database.main.xml.
                 databasexml = websitepath + @"\database." + cb_Database.SelectedItem + ".xml";
 
                 // The FTP port is always passed as 21, since the form has no port field.
