@@ -114,8 +114,7 @@ namespace WebAppInstaller
         {
             if (internalPlugin == null)
                 return false;
-            bool w = internalPlugin.Install(websiteURL, Username, Password, FTPHost, FTPUsername, FTPPass, FTPPort, FTPDir, DBHost, DBName, DBUser, DBPass, DBTablePrefix);
-            return w;
+            return internalPlugin.Install(websiteURL, Username, Password, FTPHost, FTPUsername, FTPPass, FTPPort, FTPDir, DBHost, DBName, DBUser, DBPass, DBTablePrefix);
         }
 
 

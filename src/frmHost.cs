@@ -54,7 +54,7 @@ namespace WebAppInstaller
             DirectoryInfo directory = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Giggig\Web Dev\" + website);
             FileInfo[] files = directory.GetFiles("database.*.xml");
             foreach (FileInfo info in files)
-                cb_Database.Items.Add(info.Name.ToString().Remove(0, 9).Replace(".xml", ""));
+                cb_Database.Items.Add(info.Name.Remove(0, 9).Replace(".xml", ""));
         }
         #region Get plugins
 
