@@ -18,7 +18,7 @@ namespace WebAppInstaller
 
         private void btn_Save_Click(object sender, EventArgs e)
         {
-            // Saved beside site.xml as database.<name>.xml, the name that populateDatbases lists.
+            // Saved beside site.xml as database.<name>.xml, the name that populateDatabases lists.
             string databasexml = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Giggig\Web Dev\" + Website + @"\database." + tb_ConnectionName.Text + ".xml";
             using (XmlWriter writer = XmlWriter.Create(databasexml))
             {

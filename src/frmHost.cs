@@ -33,8 +33,8 @@ namespace WebAppInstaller
         {
             cb_Website.Items.Clear();
             DirectoryInfo directory = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Giggig\Web Dev\");
-            DirectoryInfo[] directorys = directory.GetDirectories();
-            foreach (DirectoryInfo info in directorys)
+            DirectoryInfo[] directories = directory.GetDirectories();
+            foreach (DirectoryInfo info in directories)
             {
                 // A folder is listed only if its name matches none of the reserved names.
                 if (info.Name != "Temp" & info.Name != "WebsiteScripts" & info.Name != "Update" & info.Name != "WebScripts" & info.Name != "template")
@@ -47,7 +47,7 @@ namespace WebAppInstaller
         /// Index 0 is always the "New Database Connection..." entry, and
         /// cb_Database_SelectedIndexChanged relies on that position.
         /// </summary>
-        void populateDatbases(string website)
+        void populateDatabases(string website)
         {
             cb_Database.Items.Clear();
             cb_Database.Items.Add("New Database Connection...");
@@ -152,7 +152,7 @@ namespace WebAppInstaller
                 websitepath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Giggig\Web Dev\" + cb_Website.SelectedItem;
                 sitexml = websitepath + @"\site.xml";
                 // This rebuilds the file name shown in cb_Database, the reverse of the mapping in
-                // populateDatbases: "main" becomes database.main.xml.
+                // populateDatabases: "main" becomes database.main.xml.
                 databasexml = websitepath + @"\database." + cb_Database.SelectedItem + ".xml";
 
                 // The FTP port is always passed as 21, since the form has no port field.
@@ -193,7 +193,7 @@ namespace WebAppInstaller
             installDirTbl.Text = elemList[0].InnerText;
             
             //load databases
-            populateDatbases(cb_Website.SelectedItem.ToString());
+            populateDatabases(cb_Website.SelectedItem.ToString());
 
 
         }
@@ -216,7 +216,7 @@ namespace WebAppInstaller
                     form.Website = cb_Website.SelectedItem.ToString();
                     // The database list is refreshed only when the dialog returns OK.
                     if (form.ShowDialog() == DialogResult.OK)
-                        populateDatbases(cb_Website.SelectedItem.ToString());
+                        populateDatabases(cb_Website.SelectedItem.ToString());
                    
                 }
             }
